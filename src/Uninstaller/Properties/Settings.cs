@@ -1,0 +1,24 @@
+using System.CodeDom.Compiler;
+using System.Runtime.CompilerServices;
+using System.Configuration;
+
+namespace Uninstaller.Properties {
+	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0" )]
+	internal sealed class Settings : ApplicationSettingsBase {
+		private static Settings defaultInstance;
+
+		public Settings() {
+    }
+
+    public static Settings Default {
+			get {
+        return defaultInstance;
+			}
+		}
+
+		static Settings() {
+      defaultInstance = (Settings)Synchronized(new Settings());
+    }
+
+	}
+}
