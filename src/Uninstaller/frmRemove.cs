@@ -30,6 +30,14 @@ namespace Uninstaller {
       backgroundWorker1.RunWorkerAsync();
     }
 
+    void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e) {
+      // Delete only when the folder exists, because Directory.Delete throws on a missing folder.
+      if (System.IO.Directory.Exists((string) Computation.ResultComputer.Result)) {
+        System.IO.Directory.Delete((string) Computation.ResultComputer.Result, true);
+      }
+      Workspace.Session.Reset();
+    }
+
     void frmRemove_Paint(object sender, EventArgs e) {
       
     }
@@ -162,6 +170,7 @@ namespace Uninstaller {
       this.FormClosing += this.frmRemove_FormClosing;
       this.Load += this.frmRemove_Load;
       this.Paint += this.frmRemove_Paint;
+      this.backgroundWorker1.DoWork += this.backgroundWorker1_DoWork;
       ((System.ComponentModel.ISupportInitialize) (this.errorProvider1)).EndInit ();
       this.ResumeLayout (false);
     }
