@@ -8,7 +8,9 @@ namespace Workspace {
 
     public static void Reset() {
       // Delete only when the key exists, because DeleteSubKeyTree throws on a missing key.
-      if (Microsoft.Win32.Registry.LocalMachine.OpenSubKey(Session.state, false) != null) {
+      Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(Session.state, false);
+      if (key != null) {
+        key.Close();
         Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(Session.state);
       }
     }
