@@ -1,4 +1,3 @@
-using Computation;
 using System;
 
 namespace Computation {

@@ -1,5 +1,3 @@
-using Uninstaller.Properties;
-
 #region Using directives
 
 using System;
@@ -17,12 +15,8 @@ namespace Uninstaller {
       InitializeComponent ();
     }
 
-
     void frmRemove_FormClosing(object sender, FormClosingEventArgs e) {
     }
-
-
-
 
     void frmRemove_Load(object sender, EventArgs e) {
       // Starts the background worker once the form loads, so the window shows while that work
@@ -49,15 +43,7 @@ namespace Uninstaller {
     protected override void Dispose (bool disposing) {
       base.Dispose (disposing);
     }
-    
-    
-    
-    
-    
-    
-    
-    
-    
+
     System.ComponentModel.IContainer components = null;
     System.Windows.Forms.Panel panel1;
     System.Windows.Forms.Panel circularProgressPanel;

@@ -1,4 +1,3 @@
-using Workspace;
 using System;
 using System.Windows.Forms;
 

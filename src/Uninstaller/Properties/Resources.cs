@@ -4,7 +4,6 @@ using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Diagnostics;
 using System.Globalization;
-using Uninstaller.Properties;
 
 namespace Uninstaller.Properties {
 	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
