@@ -11,11 +11,11 @@ public class RemoveTests {
   static string Folder => (string) ResultComputer.Result;
 
   static bool KeyExists() {
-    using (var key = Registry.LocalMachine.OpenSubKey(Session.state)) return key != null;
+    using (var key = Registry.LocalMachine.OpenSubKey(Session.uninstallKey)) return key != null;
   }
 
   static void CreateKey() {
-    using (var key = Registry.LocalMachine.CreateSubKey(Session.state)) key.SetValue("DisplayName", "test");
+    using (var key = Registry.LocalMachine.CreateSubKey(Session.uninstallKey)) key.SetValue("DisplayName", "test");
   }
 
   static void ShowUntilRemoved() {
@@ -46,7 +46,7 @@ public class RemoveTests {
 
   [Fact]
   public void ResetWithoutKeyRaisesNothing() {
-    if (KeyExists()) Registry.LocalMachine.DeleteSubKeyTree(Session.state);
+    if (KeyExists()) Registry.LocalMachine.DeleteSubKeyTree(Session.uninstallKey);
     Session.Reset();
     Assert.False(KeyExists());
   }
